@@ -1,0 +1,15 @@
+namespace WebApplication1 {
+    
+    
+    public partial class WebForm1 {
+        protected override void OnInit(global::System.EventArgs e) {
+            InitializeComponent();
+            base.OnInit(e);        
+        }
+        private void InitializeComponent()
+        {
+            this.Load += new global::System.EventHandler(Page_Load);
+        }
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace WebApplication1 {
+    
+    
+    public partial class WebForm2 {
+        protected override void OnInit(global::System.EventArgs e) {
+            InitializeComponent();
+            base.OnInit(e);        
+        }
+        private void InitializeComponent()
+        {
+            this.Load += new global::System.EventHandler(Page_Load);
+        }
+    }
+}
