@@ -2,6 +2,7 @@ namespace WebApplication1 {
     
     
     public partial class WebForm1 {
+        protected global::System.Web.UI.WebControls.Label Label1;
         protected override void OnInit(global::System.EventArgs e) {
             InitializeComponent();
             base.OnInit(e);        
