@@ -17,7 +17,7 @@ post() { curl -s $form --data-urlencode "TextBox1=$1" $url/Default2.aspx; }
 check "markup as text" '<span id="Label1">&lt;b&gt;hi&lt;/b&gt; &amp; bye</span>' "$(post '<b>hi</b> & bye')"
 check "empty box" '<span id="Label1"></span>' "$(post '')"
 
-check "part cache write" '0, \[STRING:[^]]*:name\], \[STRING:[^]]*:sampleuser\], \[e8,03,00,00,00,00,00,00,\]' \
+check "part cache write" '0, \[STRING:[^]]*:name\], \[STRING:[^]]*:sampleuser\], \[80,96,98,00,00,00,00,00,\]' \
     "$(mono --trace=M:Microsoft.SharePoint.WebPartPages.WebPart:PartCacheWrite 002_part/bin/Host.exe)"
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -6,7 +6,6 @@ public class PartCacheWriter : WebPart
 {
     public PartCacheWriter()
     {
-        // TimeSpan(long) counts 100-nanosecond ticks, so 1000 ticks is 0.1 milliseconds.
-        this.PartCacheWrite(Storage.Personal, "name", "sampleuser", new TimeSpan(1000));
+        this.PartCacheWrite(Storage.Personal, "name", "sampleuser", TimeSpan.FromMilliseconds(1000));
     }
 }
