@@ -18,6 +18,6 @@ check "markup as text" '<span id="Label1">&lt;b&gt;hi&lt;/b&gt; &amp; bye</span>
 check "empty box" '<span id="Label1"></span>' "$(post '')"
 
 check "part cache write" '0, \[STRING:[^]]*:name\], \[STRING:[^]]*:sampleuser\], \[80,96,98,00,00,00,00,00,\]' \
-    "$(mono --trace=M:Microsoft.SharePoint.WebPartPages.WebPart:PartCacheWrite 002_part/bin/Host.exe)"
+    "$(mono --trace=M:Microsoft.SharePoint.WebPartPages.WebPart:PartCacheWrite part/bin/Host.exe)"
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
